@@ -1,0 +1,2 @@
+// Stand-in for Unity UI.
+namespace UnityEngine.UI { }
