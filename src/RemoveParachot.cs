@@ -35,10 +35,10 @@ public class RemoveParachot : MonoBehaviour
     private bool IsGrounded()
     {
         RaycastHit hit;
-        Vector3 fwd = transform.TransformDirection(Vector3.down);
+        Vector3 down = transform.TransformDirection(Vector3.down);
         // The ray length is distToGround plus distanceFromGround, about 0.4 units with the
         // defaults.
-        bool raycastResult = Physics.Raycast(transform.position, fwd, out hit, distToGround + distanceFromGround);
+        bool raycastResult = Physics.Raycast(transform.position, down, out hit, distToGround + distanceFromGround);
 
         if (raycastResult)
         {
@@ -47,7 +47,7 @@ public class RemoveParachot : MonoBehaviour
                 if (Global.IS_DEBUG_MODE)
                 {
 
-                    Debug.DrawRay(transform.position, fwd, Color.blue, 1);
+                    Debug.DrawRay(transform.position, down, Color.blue, 1);
                 }
                 return true;
             }
@@ -56,7 +56,7 @@ public class RemoveParachot : MonoBehaviour
         {
             if (Global.IS_DEBUG_MODE)
             {
-                Debug.DrawRay(transform.position, fwd, Color.red, 1);
+                Debug.DrawRay(transform.position, down, Color.red, 1);
             }
             return false;
         }
